@@ -1,4 +1,5 @@
 using System;
+using Microsoft.QualityTools.Testing.Fakes;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
 using System.Diagnostics;

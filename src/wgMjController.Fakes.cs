@@ -1,6 +1,5 @@
 namespace VALMEDOR.Core.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Collections;

@@ -2,9 +2,9 @@ using System.Diagnostics;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Delegates
 {
-    /// <summary>Delegates used by zenroRia.Fakes.</summary>
+    /// <summary>Delegates used by n3kAdrtB.Fakes.</summary>
     [DebuggerNonUserCode]
-    public static class ZenroRiaDelegates
+    public static class N3kAdrtBDelegates
     {
         /// <summary>
         /// The name gives the position of the ref parameter and the parameter count: here the first
