@@ -1,16 +1,29 @@
 // Stand-in for the access controller, a device that is not rebuilt here: it answers VALMEDOR.Core's UDP
 // packets on 127.0.0.1 from state kept in memory.
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 
 namespace VALMEDOR.ControllerStandIn
 {
     /// <summary>An access controller answering on 127.0.0.1; started by the constructor, stopped by Dispose.</summary>
     public sealed class Controller : IDisposable
     {
+        private readonly UdpClient udp;
+        private readonly Thread listener;
+        private readonly ControllerState state;
+        private volatile bool stopped;
+
         /// <summary>Starts answering on 127.0.0.1:port (0 = any free port) as the controller with this serial number.</summary>
         public Controller(int port, int serialNumber)
         {
-            throw new NotImplementedException();
+            udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+            Port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
+            SerialNumber = serialNumber;
+            state = new ControllerState((uint)serialNumber, Port);
+            listener = new Thread(Listen) { IsBackground = true, Name = "controller stand-in " + serialNumber };
+            listener.Start();
         }
 
         /// <summary>The UDP port it answers on.</summary>
@@ -25,12 +38,60 @@ namespace VALMEDOR.ControllerStandIn
         /// </summary>
         public bool Swipe(uint cardId, int door, bool enterIn)
         {
-            throw new NotImplementedException();
+            if (door < 1 || door > 4)
+            {
+                throw new ArgumentOutOfRangeException(nameof(door));
+            }
+            return state.Swipe(cardId, door, enterIn);
         }
 
         /// <summary>Stops answering.</summary>
         public void Dispose()
         {
+            stopped = true;
+            udp.Dispose();
+            listener.Join(1000);
+        }
+
+        private void Listen()
+        {
+            while (true)
+            {
+                IPEndPoint from = null;
+                byte[] request;
+                try
+                {
+                    request = udp.Receive(ref from);
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (SocketException)
+                {
+                    if (stopped)
+                    {
+                        return;
+                    }
+                    continue;
+                }
+                byte[] reply = state.Answer(request);
+                if (reply == null)
+                {
+                    continue;
+                }
+                try
+                {
+                    udp.Send(reply, reply.Length, from);
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (SocketException)
+                {
+                }
+            }
         }
     }
 }
