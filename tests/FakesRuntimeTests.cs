@@ -104,6 +104,23 @@ namespace VALMEDOR.Tests
         }
 
         [Fact]
+        public void NullDelegateRemovesAndErrorsSurface()
+        {
+            wgMjController controller = Controller("10.0.0.1");
+            using (ShimsContext.Create())
+            {
+                ShimwgMjController shim = new ShimwgMjController(controller) { IPGet = () => "shimmed" };
+                ShimwgMjController.AllInstances.FormatIP = c => throw new InvalidOperationException("from the delegate");
+
+                shim.IPGet = null;
+
+                Assert.Equal("10.0.0.1", controller.IP);
+                Assert.Equal("from the delegate", Assert.Throws<InvalidOperationException>(() => controller.FormatIP()).Message);
+                Assert.Throws<MissingMethodException>(() => ShimRuntime.SetShimPublicInstance(null, typeof(wgMjController), null, "FormatIP", typeof(void)));
+            }
+        }
+
+        [Fact]
         public void NotImplementedThrowsUnlessShimmedAndCurrentIsRealAgain()
         {
             wgMjController controller = Controller("10.0.0.1");
