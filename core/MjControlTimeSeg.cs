@@ -25,7 +25,7 @@ namespace VALMEDOR.Core
         private int totalLimittedAccess;
 
         /// <summary>
-        /// A new segment: every weekday, the whole day in its first range (00:00:00 to 23:59:58), the other
+        /// A new segment: every weekday, the whole day in its first range (00:00:00 to 23:59:59), the other
         /// ranges empty, valid from today to 2099-12-31, no next segment and no limits.
         /// </summary>
         public MjControlTimeSeg()
@@ -35,7 +35,7 @@ namespace VALMEDOR.Core
             {
                 hms[i] = GetHms(0);
             }
-            hms[1] = GetHms(SetHms(DateTime.MinValue.Add(new TimeSpan(23, 59, 59))));
+            hms[1] = DateTime.MinValue.Add(new TimeSpan(23, 59, 59));
             start = DateTime.Today;
             end = new DateTime(2099, 12, 31);
         }

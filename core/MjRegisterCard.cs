@@ -16,8 +16,8 @@ namespace VALMEDOR.Core
 
         private uint cardID;
         private uint password;
-        private DateTime start;
-        private DateTime end;
+        private DateTime validFrom;
+        private DateTime validTo;
         private bool deleted;
         private readonly byte[] controlSegIndex = new byte[DoorCount];
         private byte firstCardBits;
@@ -30,8 +30,8 @@ namespace VALMEDOR.Core
         /// </summary>
         public MjRegisterCard()
         {
-            start = DateTime.Today;
-            end = new DateTime(2099, 12, 31);
+            validFrom = DateTime.Today;
+            validTo = new DateTime(2099, 12, 31);
             for (int i = 0; i < DoorCount; i++)
             {
                 controlSegIndex[i] = 1;
@@ -45,10 +45,10 @@ namespace VALMEDOR.Core
         internal static int byteLen { get => 32; }
 
         /// <summary>Last day the card is valid (date only).</summary>
-        public DateTime ymdEnd { get => end; set => end = value.Date; }
+        public DateTime ymdEnd { get => validTo; set => validTo = value.Date; }
 
         /// <summary>First day the card is valid (date only).</summary>
-        public DateTime ymdStart { get => start; set => start = value.Date; }
+        public DateTime ymdStart { get => validFrom; set => validFrom = value.Date; }
 
         /// <summary>True when the card has been deleted from the controller (its slot stays).</summary>
         public bool IsDeleted { get => deleted; set => deleted = value; }
@@ -85,8 +85,8 @@ namespace VALMEDOR.Core
             byte[] data = new byte[byteLen];
             BitConverter.TryWriteBytes(new Span<byte>(data, 0, 4), cardID);
             BitConverter.TryWriteBytes(new Span<byte>(data, 4, 4), password);
-            BitConverter.TryWriteBytes(new Span<byte>(data, 8, 2), DateToUshort(start));
-            BitConverter.TryWriteBytes(new Span<byte>(data, 10, 2), DateToUshort(end));
+            BitConverter.TryWriteBytes(new Span<byte>(data, 8, 2), DateToUshort(validFrom));
+            BitConverter.TryWriteBytes(new Span<byte>(data, 10, 2), DateToUshort(validTo));
             data[12] = (byte)(deleted ? 1 : 0);
             Array.Copy(controlSegIndex, 0, data, 13, DoorCount);
             data[17] = firstCardBits;
@@ -107,8 +107,8 @@ namespace VALMEDOR.Core
             int at = (int)start;
             cardID = BitConverter.ToUInt32(data, at);
             password = BitConverter.ToUInt32(data, at + 4);
-            this.start = UshortToDate(BitConverter.ToUInt16(data, at + 8));
-            end = UshortToDate(BitConverter.ToUInt16(data, at + 10));
+            validFrom = UshortToDate(BitConverter.ToUInt16(data, at + 8));
+            validTo = UshortToDate(BitConverter.ToUInt16(data, at + 10));
             deleted = (data[at + 12] & 1) != 0;
             Array.Copy(data, at + 13, controlSegIndex, 0, DoorCount);
             firstCardBits = data[at + 17];
@@ -154,8 +154,8 @@ namespace VALMEDOR.Core
             }
             cardID = id;
             password = pwd;
-            start = from;
-            end = to;
+            validFrom = from;
+            validTo = to;
             deleted = fields[4] == "1";
             Array.Copy(doors, 0, controlSegIndex, 0, DoorCount);
             firstCardBits = doors[DoorCount];
@@ -198,7 +198,7 @@ namespace VALMEDOR.Core
             CultureInfo inv = CultureInfo.InvariantCulture;
             return string.Join(",",
                 cardID.ToString(inv), password.ToString(inv),
-                start.ToString("yyyy-MM-dd", inv), end.ToString("yyyy-MM-dd", inv), deleted ? "1" : "0",
+                validFrom.ToString("yyyy-MM-dd", inv), validTo.ToString("yyyy-MM-dd", inv), deleted ? "1" : "0",
                 string.Join(",", controlSegIndex), firstCardBits.ToString(inv),
                 string.Join(",", moreCardGroupIndex), allowFloors.ToString(inv));
         }
