@@ -35,8 +35,8 @@ namespace VALMEDOR.Core
 
         internal const int HeaderLength = 10;
         internal const int ReplyTimeoutMs = 500;
-        internal const int ConfigureLength = 128;
-        internal const int NeedUpdateLength = 16;
+        private const int ConfigureLength = wgMjControllerConfigure.ConfigureLength;
+        private const int NeedUpdateLength = ConfigureLength / 8;
         internal const int ReadMemoryMaxLength = 1024;
 
         // FRAM address of the index of the last record read.
@@ -126,16 +126,6 @@ namespace VALMEDOR.Core
             return Exchange(function, payload) == null ? 0 : 1;
         }
 
-        /// <summary>A date-time in the six bytes of the packet format.</summary>
-        internal static byte[] DateTimeToBytes(DateTime value)
-        {
-            return new byte[]
-            {
-                (byte)(value.Year - 2000), (byte)value.Month, (byte)value.Day,
-                (byte)value.Hour, (byte)value.Minute, (byte)value.Second,
-            };
-        }
-
         /// <summary>Creates an object that talks to no controller until IP and ControllerSN are set.</summary>
         public wgMjController()
         {
@@ -160,7 +150,7 @@ namespace VALMEDOR.Core
         {
             byte[] text = Encoding.UTF8.GetBytes(pcIPAddr ?? "");
             byte[] payload = new byte[6 + text.Length];
-            DateTimeToBytes(dateTime).CopyTo(payload, 0);
+            wgMjControllerSwipeRecord.DateTimeToBytes(dateTime, payload, 0);
             text.CopyTo(payload, 6);
             return Done(FunctionAdjustTime, payload);
         }
