@@ -69,15 +69,13 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
             }
         }
 
-        /// <summary>Does nothing for a void member and returns default(T) otherwise.</summary>
-        public static IStubBehavior DefaultValue { get; } = new DefaultValueBehavior();
-
         /// <summary>Throws NotImplementedException.</summary>
         public static IStubBehavior NotImplemented { get; } = new NotImplementedBehavior();
 
-        /// <summary>The behaviour of every stub that has none of its own.</summary>
-        public static IStubBehavior Current { get; set; } = DefaultValue;
+        /// <summary>The behaviour of every stub that has none of its own; at first it does nothing for a void member and returns default(T) otherwise.</summary>
+        public static IStubBehavior Current { get; set; } = new DefaultValueBehavior();
 
+        /// <summary>The given behaviour, else Current.</summary>
         public static IStubBehavior GetValueOrCurrent(IStubBehavior behavior)
         {
             return behavior ?? Current;
@@ -89,6 +87,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         public static IStubObserver Current { get; set; }
 
+        /// <summary>The given observer, else Current.</summary>
         public static IStubObserver GetValueOrCurrent(IStubObserver observer)
         {
             return observer ?? Current;
