@@ -39,7 +39,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 candidates = type.TypeInitializer != null && (flags & BindingFlags.Static) != 0 ? new MethodBase[] { type.TypeInitializer } : new MethodBase[0];
             else
                 candidates = type.GetMethods(flags).Where(m => m.Name == name && m.ReturnType == returnType);
-            MethodBase found = candidates.FirstOrDefault(m => (m.IsConstructor ? typeof(void) == returnType : true)
+            MethodBase found = candidates.FirstOrDefault(m => (!m.IsConstructor || returnType == typeof(void))
                 && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
             if (found == null)
                 throw new MissingMethodException(type.FullName, name + "(" + string.Join(", ", parameterTypes.Select(t => t.Name)) + ") : " + returnType.Name);
@@ -49,6 +49,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>Registers (or, for null, removes) the detour of method for receiver, or for every instance when it is null.</summary>
         public static void Set(MethodBase method, object receiver, Detour detour)
         {
+            // One key per member, whichever type it was reflected from.
+            method = MethodBase.GetMethodFromHandle(method.MethodHandle, method.DeclaringType.TypeHandle);
             lock (gate)
             {
                 if (!entries.TryGetValue(method, out Entry entry))
