@@ -1,90 +1,312 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Reflection;
+using System.Text;
 
 namespace VALMEDOR.Core
 {
+    /// <summary>
+    /// Card privileges of one controller: add, delete or clear cards, and upload or download a whole table
+    /// (one row a card, one column per public MjRegisterCard property).
+    /// </summary>
     public class wgMjControllerPrivilege : IDisposable
     {
+        // Card area of the controller's memory image: slot i at CardsStartAddr + i * MjRegisterCard.byteLen.
+        internal const int CardsStartAddr = 0;
+        internal const int CardsCapacity = 2048;
+
+        // Results besides success (1): no reply or refused, stopped by StopUpload/StopDownload, bad argument.
+        internal const int ResultFailed = -1;
+        internal const int ResultStopped = -2;
+        internal const int ResultBadArgument = -3;
+
+        // Largest ReadMemory reply.
+        private const int MaxReadLength = 1024;
+
+        private static volatile bool stopUpload;
+        private static volatile bool stopDownload;
+        private static readonly PropertyInfo[] cardProperties;
+
         static wgMjControllerPrivilege()
         {
+            cardProperties = typeof(MjRegisterCard).GetProperties(BindingFlags.Public | BindingFlags.Instance);
         }
 
+        /// <summary>Creates a privilege operator; it opens no connection of its own.</summary>
         public wgMjControllerPrivilege()
         {
         }
 
-        public static bool bStopDownloadPrivilege { get => throw new NotImplementedException(); }
+        /// <summary>True after StopDownload() until AllowDownload(): a running download stops.</summary>
+        public static bool bStopDownloadPrivilege { get => stopDownload; }
 
-        public static bool bStopUploadPrivilege { get => throw new NotImplementedException(); }
+        /// <summary>True after StopUpload() until AllowUpload(): a running upload stops.</summary>
+        public static bool bStopUploadPrivilege { get => stopUpload; }
 
-        internal int DownloadIP_internal(int arg0, string arg1, int arg2, string arg3, ref System.Data.DataTable arg4, string arg5)
+        /// <summary>
+        /// Reads every card of the controller into the table (its rows replaced; deleted cards left out),
+        /// telling the controller PCIPAddr in the run-information request. Returns 1, or a negative number.
+        /// </summary>
+        internal int DownloadIP_internal(int sn, string ip, int port, string doorName, ref DataTable table, string PCIPAddr)
         {
-            throw new NotImplementedException();
+            using (wgMjController controller = Open(sn, ip, port))
+            {
+                wgMjControllerRunInformation info = ReadRunInfo(controller, sn, PCIPAddr);
+                if (info == null)
+                {
+                    return Report(ResultFailed, doorName + ": download failed, the controller does not answer", 0, 0);
+                }
+                int total = (int)Math.Min(info.registerCardNum, (uint)CardsCapacity);
+                if (table == null)
+                {
+                    table = new DataTable("Privilege");
+                }
+                AddColumns(table);
+                table.Rows.Clear();
+                DisplayProcessInfo(doorName + ": downloading " + total + " cards", 0, total);
+                int perChunk = MaxReadLength / MjRegisterCard.byteLen;
+                for (int done = 0; done < total; done += perChunk)
+                {
+                    if (bStopDownloadPrivilege)
+                    {
+                        return Report(ResultStopped, doorName + ": download stopped after " + done + " of " + total + " cards", done, total);
+                    }
+                    int count = Math.Min(perChunk, total - done);
+                    int length = count * MjRegisterCard.byteLen;
+                    byte[] data = ReadMemory(controller, CardsStartAddr + done * MjRegisterCard.byteLen, length);
+                    if (data == null || data.Length < length)
+                    {
+                        return Report(ResultFailed, doorName + ": download failed after " + done + " of " + total + " cards", done, total);
+                    }
+                    for (int i = 0; i < count; i++)
+                    {
+                        MjRegisterCard card = new MjRegisterCard();
+                        card.Update(data, (uint)(i * MjRegisterCard.byteLen));
+                        if (!card.IsDeleted)
+                        {
+                            DataRow row = table.NewRow();
+                            foreach (PropertyInfo property in cardProperties)
+                            {
+                                row[property.Name] = property.GetValue(card);
+                            }
+                            table.Rows.Add(row);
+                        }
+                    }
+                    DisplayProcessInfo(doorName + ": downloaded " + (done + count) + " of " + total + " cards", done + count, total);
+                }
+                return 1;
+            }
         }
 
-        internal int UploadIP_internal(int arg0, string arg1, int arg2, string arg3, System.Data.DataTable arg4, string arg5)
+        /// <summary>
+        /// Replaces the controller's cards by the table's (a card from a table has the right "always" at doors 1..4,
+        /// since the table has no door columns). Returns 1, or a negative number.
+        /// </summary>
+        internal int UploadIP_internal(int sn, string ip, int port, string doorName, DataTable table, string PCIPAddr)
         {
-            throw new NotImplementedException();
+            List<MjRegisterCard> cards = CardsOf(table);
+            if (cards == null)
+            {
+                return Report(ResultBadArgument, doorName + ": upload refused, the table is not a card list", 0, 0);
+            }
+            int total = cards.Count;
+            using (wgMjController controller = Open(sn, ip, port))
+            {
+                if (ReadRunInfo(controller, sn, PCIPAddr) == null)
+                {
+                    return Report(ResultFailed, doorName + ": upload failed, the controller does not answer", 0, total);
+                }
+                DisplayProcessInfo(doorName + ": uploading " + total + " cards", 0, total);
+                if (bStopUploadPrivilege)
+                {
+                    return Report(ResultStopped, doorName + ": upload stopped after 0 of " + total + " cards", 0, total);
+                }
+                if (controller.Exchange(wgMjController.FunctionClearCards, new byte[0]) == null)
+                {
+                    return Report(ResultFailed, doorName + ": upload failed, the controller's cards were not cleared", 0, total);
+                }
+                for (int done = 0; done < total; done++)
+                {
+                    if (bStopUploadPrivilege)
+                    {
+                        return Report(ResultStopped, doorName + ": upload stopped after " + done + " of " + total + " cards", done, total);
+                    }
+                    if (controller.Exchange(wgMjController.FunctionAddCard, cards[done].ToBytes()) == null)
+                    {
+                        return Report(ResultFailed, doorName + ": upload failed after " + done + " of " + total + " cards", done, total);
+                    }
+                    DisplayProcessInfo(doorName + ": uploaded " + (done + 1) + " of " + total + " cards", done + 1, total);
+                }
+                return 1;
+            }
         }
 
-        protected virtual void DisplayProcessInfo(string arg0, int arg1, int arg2)
+        /// <summary>
+        /// Progress report of UploadIP and DownloadIP: the text (with the door name), the cards done so far and
+        /// the number of cards to do. Writes to the debug output; override it to show the progress.
+        /// </summary>
+        protected virtual void DisplayProcessInfo(string info, int infoCode, int specialInfo)
         {
-            throw new NotImplementedException();
+            Debug.WriteLine(info);
         }
 
-        protected virtual void Dispose(bool arg0)
+        /// <summary>Releases nothing: the operator holds no connection between calls.</summary>
+        protected virtual void Dispose(bool disposing)
         {
-            throw new NotImplementedException();
         }
 
-        public int AddPrivilegeOfOneCardIP(int arg0, string arg1, int arg2, MjRegisterCard arg3)
+        /// <summary>Adds this card to the controller, or replaces the card with its CardID. Returns 1, or a negative number.</summary>
+        public int AddPrivilegeOfOneCardIP(int sn, string ip, int port, MjRegisterCard card)
         {
-            throw new NotImplementedException();
+            if (card == null)
+            {
+                return ResultBadArgument;
+            }
+            return Send(sn, ip, port, wgMjController.FunctionAddCard, card.ToBytes());
         }
 
-        public int ClearAllPrivilegeIP(int arg0, string arg1, int arg2)
+        /// <summary>Deletes all the controller's cards. Returns 1, or -1.</summary>
+        public int ClearAllPrivilegeIP(int sn, string ip, int port)
         {
-            throw new NotImplementedException();
+            return Send(sn, ip, port, wgMjController.FunctionClearCards, new byte[0]);
         }
 
-        public int DelPrivilegeOfOneCardIP(int arg0, string arg1, int arg2, uint arg3)
+        /// <summary>Deletes the card with this CardID from the controller. Returns 1, or -1 (also when it has no such card).</summary>
+        public int DelPrivilegeOfOneCardIP(int sn, string ip, int port, uint cardId)
         {
-            throw new NotImplementedException();
+            return Send(sn, ip, port, wgMjController.FunctionDeleteCard, BitConverter.GetBytes(cardId));
         }
 
-        public int DownloadIP(int arg0, string arg1, int arg2, string arg3, ref System.Data.DataTable arg4)
+        /// <summary>
+        /// Reads every card of the controller into the table (made when null; columns added when it has none),
+        /// reporting progress through DisplayProcessInfo. Returns 1, -2 when stopped, or -1.
+        /// </summary>
+        public int DownloadIP(int sn, string ip, int port, string doorName, ref DataTable table)
         {
-            throw new NotImplementedException();
+            return DownloadIP_internal(sn, ip, port, doorName, ref table, "");
         }
 
-        public int UploadIP(int arg0, string arg1, int arg2, string arg3, System.Data.DataTable arg4)
+        /// <summary>
+        /// Replaces the controller's cards by the table's rows, reporting progress through DisplayProcessInfo.
+        /// Returns 1, -2 when stopped, -3 for a table that is not a card list, or -1.
+        /// </summary>
+        public int UploadIP(int sn, string ip, int port, string doorName, DataTable table)
         {
-            throw new NotImplementedException();
+            return UploadIP_internal(sn, ip, port, doorName, table, "");
         }
 
+        /// <summary>Lets downloads run again after StopDownload().</summary>
         public void AllowDownload()
         {
-            throw new NotImplementedException();
+            stopDownload = false;
         }
 
+        /// <summary>Lets uploads run again after StopUpload().</summary>
         public void AllowUpload()
         {
-            throw new NotImplementedException();
+            stopUpload = false;
         }
 
+        /// <summary>Releases the operator.</summary>
         public void Dispose()
         {
             Dispose(true);
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>Stops a running download, and any later one until AllowDownload().</summary>
         public static void StopDownload()
         {
-            throw new NotImplementedException();
+            stopDownload = true;
         }
 
+        /// <summary>Stops a running upload, and any later one until AllowUpload().</summary>
         public static void StopUpload()
         {
-            throw new NotImplementedException();
+            stopUpload = true;
+        }
+
+        private static wgMjController Open(int sn, string ip, int port)
+        {
+            return new wgMjController { ControllerSN = sn, IP = ip, PORT = port };
+        }
+
+        private static int Send(int sn, string ip, int port, ushort function, byte[] payload)
+        {
+            using (wgMjController controller = Open(sn, ip, port))
+            {
+                return controller.Exchange(function, payload) == null ? ResultFailed : 1;
+            }
+        }
+
+        private static wgMjControllerRunInformation ReadRunInfo(wgMjController controller, int sn, string PCIPAddr)
+        {
+            byte[] data = controller.Exchange(wgMjController.FunctionRunInformation, Encoding.UTF8.GetBytes(PCIPAddr ?? ""));
+            if (data == null || data.Length < wgMjControllerRunInformation.pktlen)
+            {
+                return null;
+            }
+            wgMjControllerRunInformation info = new wgMjControllerRunInformation();
+            info.UpdateInfo_internal(data, 0, (uint)sn);
+            return info;
+        }
+
+        internal static byte[] ReadMemory(wgMjController controller, int address, int length)
+        {
+            byte[] payload = new byte[6];
+            BitConverter.GetBytes((uint)address).CopyTo(payload, 0);
+            BitConverter.GetBytes((ushort)length).CopyTo(payload, 4);
+            return controller.Exchange(wgMjController.FunctionReadMemory, payload);
+        }
+
+        private int Report(int result, string info, int done, int total)
+        {
+            DisplayProcessInfo(info, done, total);
+            return result;
+        }
+
+        private static void AddColumns(DataTable table)
+        {
+            if (table.Columns.Count == 0)
+            {
+                foreach (PropertyInfo property in cardProperties)
+                {
+                    table.Columns.Add(property.Name, property.PropertyType);
+                }
+            }
+        }
+
+        // The table's cards, or null when it is missing, too long or lacks the CardID column.
+        private static List<MjRegisterCard> CardsOf(DataTable table)
+        {
+            if (table == null || table.Rows.Count > CardsCapacity || !table.Columns.Contains("CardID"))
+            {
+                return null;
+            }
+            List<MjRegisterCard> cards = new List<MjRegisterCard>();
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                MjRegisterCard card = new MjRegisterCard();
+                foreach (PropertyInfo property in cardProperties)
+                {
+                    if (property.CanWrite && table.Columns.Contains(property.Name) && !row.IsNull(property.Name))
+                    {
+                        property.SetValue(card, Convert.ChangeType(row[property.Name], property.PropertyType));
+                    }
+                }
+                for (byte door = 1; door <= 4; door++)
+                {
+                    card.ControlSegIndexSet(door, 1);
+                }
+                cards.Add(card);
+            }
+            return cards;
         }
     }
 }
