@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Reflection;
-using System.Text;
 
 namespace VALMEDOR.Core
 {
@@ -53,7 +52,7 @@ namespace VALMEDOR.Core
         {
             using (wgMjController controller = Open(sn, ip, port))
             {
-                wgMjControllerRunInformation info = ReadRunInfo(controller, sn, PCIPAddr);
+                wgMjControllerRunInformation info = ReadRunInfo(controller, PCIPAddr);
                 if (info == null)
                 {
                     return Report(ResultFailed, doorName + ": download failed, the controller does not answer", 0, 0);
@@ -75,8 +74,8 @@ namespace VALMEDOR.Core
                     }
                     int count = Math.Min(perChunk, total - done);
                     int length = count * MjRegisterCard.byteLen;
-                    byte[] data = ReadMemory(controller, CardsStartAddr + done * MjRegisterCard.byteLen, length);
-                    if (data == null || data.Length < length)
+                    byte[] data = null;
+                    if (controller.GetControlDataIP_internal(CardsStartAddr + done * MjRegisterCard.byteLen, length, ref data) <= 0)
                     {
                         return Report(ResultFailed, doorName + ": download failed after " + done + " of " + total + " cards", done, total);
                     }
@@ -114,7 +113,7 @@ namespace VALMEDOR.Core
             int total = cards.Count;
             using (wgMjController controller = Open(sn, ip, port))
             {
-                if (ReadRunInfo(controller, sn, PCIPAddr) == null)
+                if (ReadRunInfo(controller, PCIPAddr) == null)
                 {
                     return Report(ResultFailed, doorName + ": upload failed, the controller does not answer", 0, total);
                 }
@@ -241,24 +240,11 @@ namespace VALMEDOR.Core
             }
         }
 
-        private static wgMjControllerRunInformation ReadRunInfo(wgMjController controller, int sn, string PCIPAddr)
+        // The controller's run information (the PC's address told), or null when it does not answer.
+        private static wgMjControllerRunInformation ReadRunInfo(wgMjController controller, string PCIPAddr)
         {
-            byte[] data = controller.Exchange(wgMjController.FunctionRunInformation, Encoding.UTF8.GetBytes(PCIPAddr ?? ""));
-            if (data == null || data.Length < wgMjControllerRunInformation.pktlen)
-            {
-                return null;
-            }
-            wgMjControllerRunInformation info = new wgMjControllerRunInformation();
-            info.UpdateInfo_internal(data, 0, (uint)sn);
-            return info;
-        }
-
-        internal static byte[] ReadMemory(wgMjController controller, int address, int length)
-        {
-            byte[] payload = new byte[6];
-            BitConverter.GetBytes((uint)address).CopyTo(payload, 0);
-            BitConverter.GetBytes((ushort)length).CopyTo(payload, 4);
-            return controller.Exchange(wgMjController.FunctionReadMemory, payload);
+            byte[] data = null;
+            return controller.GetMjControllerRunInformationIP_internal(ref data, PCIPAddr) > 0 ? controller.RunInfo : null;
         }
 
         private int Report(int result, string info, int done, int total)

@@ -85,7 +85,7 @@ namespace VALMEDOR.Core
                     int count = (int)Math.Min(end - index + 1, (uint)Math.Min(MaxReadLength / wgMjControllerSwipeRecord.SwipeSize, RecordsCapacity - slot));
                     int length = count * wgMjControllerSwipeRecord.SwipeSize;
                     byte[] data = null;
-                    if (controller.GetControlDataIP_internal(GetSwipeLoc(slot), length, ref data) <= 0 || data == null || data.Length < length)
+                    if (controller.GetControlDataIP_internal(GetSwipeLoc(slot), length, ref data) <= 0)
                     {
                         return -1;
                     }
