@@ -88,7 +88,10 @@ namespace VALMEDOR.Core
                             DataRow row = table.NewRow();
                             foreach (PropertyInfo property in cardProperties)
                             {
-                                row[property.Name] = property.GetValue(card);
+                                if (table.Columns.Contains(property.Name))
+                                {
+                                    row[property.Name] = property.GetValue(card);
+                                }
                             }
                             table.Rows.Add(row);
                         }
