@@ -1,8 +1,10 @@
 using System.Data;
 using System.Net;
 using System.Net.Sockets;
+using Microsoft.QualityTools.Testing.Fakes;
 using VALMEDOR.ControllerStandIn;
 using VALMEDOR.Core;
+using VALMEDOR.Core.Fakes;
 using Xunit;
 
 namespace VALMEDOR.Tests
@@ -32,6 +34,30 @@ namespace VALMEDOR.Tests
             Assert.Equal(3, table.Rows.Count);
             Assert.Equal((byte)2, table.Rows[2]["ReaderNo"]);
             Assert.Equal(0, operate.GetSwipeRecords(controller.SerialNumber, Ip, controller.Port, ref table));
+        }
+
+        [Fact]
+        public void StopGetRecordStopsARunningRead()
+        {
+            using var controller = new Controller(0, 223000123);
+            for (int i = 0; i < 70; i++)
+            {
+                controller.Swipe(999, 1, true);
+            }
+            using var operate = new wgMjControllerSwipeOperate();
+            DataTable table = null;
+            using (ShimsContext.Create())
+            {
+                // Stop while the first block of 64 records (1024 bytes) is read.
+                new ShimwgMjControllerSwipeOperate(operate).GetSwipeLocInt32 = slot =>
+                {
+                    wgMjControllerSwipeOperate.StopGetRecord();
+                    return 0x80000 + slot * 16;
+                };
+                Assert.Equal(64, operate.GetSwipeRecords(controller.SerialNumber, Ip, controller.Port, ref table));
+            }
+            Assert.Equal(6, operate.GetSwipeRecords(controller.SerialNumber, Ip, controller.Port, ref table));
+            Assert.Equal(70, table.Rows.Count);
         }
 
         [Fact]
