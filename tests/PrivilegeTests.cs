@@ -67,7 +67,7 @@ namespace VALMEDOR.Tests
             Assert.Equal(new uint[] { 1001 }, CardIds(controller));
             Assert.Equal(1, privilege.DelPrivilegeOfOneCardIP(controller.SerialNumber, Ip, controller.Port, 1001));
             Assert.Empty(CardIds(controller));
-            Assert.True(privilege.DelPrivilegeOfOneCardIP(controller.SerialNumber, Ip, controller.Port, 1001) < 0);
+            Assert.True(privilege.DelPrivilegeOfOneCardIP(controller.SerialNumber, Ip, controller.Port, 4242) < 0);
         }
 
         [Fact]
