@@ -18,26 +18,12 @@ using (ShimsContext.Create())
 }
 Console.WriteLine($"SpecialPingIP after the context -> {wg.SpecialPingIP()}");
 
+// A privilege table: one row a card, one column per MjRegisterCard property (here only two of them).
 var cards = new DataTable();
-foreach (uint id in new uint[] { 1001, 1002 })
-{
-    var card = new MjRegisterCard { CardID = id };
-    card.ControlSegIndexSet(1, 1);
-    var row = cards.NewRow();
-    if (cards.Columns.Count == 0)
-    {
-        foreach (var property in typeof(MjRegisterCard).GetProperties())
-        {
-            cards.Columns.Add(property.Name, property.PropertyType);
-        }
-        row = cards.NewRow();
-    }
-    foreach (DataColumn column in cards.Columns)
-    {
-        row[column] = typeof(MjRegisterCard).GetProperty(column.ColumnName).GetValue(card);
-    }
-    cards.Rows.Add(row);
-}
+cards.Columns.Add("CardID", typeof(uint));
+cards.Columns.Add("Password", typeof(uint));
+cards.Rows.Add(1001u, 1234u);
+cards.Rows.Add(1002u, 5678u);
 using var privilege = new StubwgMjControllerPrivilege
 {
     DisplayProcessInfoStringInt32Int32 = (info, infoCode, specialInfo) => Console.WriteLine($"  progress: {info} ({infoCode}, {specialInfo})"),
