@@ -10,6 +10,10 @@ namespace VALMEDOR.Core
     /// <summary>
     /// Talks by UDP to one access controller at IP:PORT with serial number ControllerSN.
     /// Methods report success with a positive number and failure (no reply, refused, bad argument) with 0.
+    /// Packet (request and reply, one datagram, little-endian): 0 function code (ushort), 2 controller serial
+    /// (uint; 0 = any controller, for Search), 6 sequence number (ushort), 8 payload length (ushort), 10 payload.
+    /// A reply echoes function and sequence; its payload starts with a status byte (1 done, 0 refused),
+    /// followed by the data.
     /// </summary>
     public class wgMjController : IDisposable
     {
