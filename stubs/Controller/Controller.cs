@@ -63,16 +63,12 @@ namespace VALMEDOR.ControllerStandIn
                 {
                     request = udp.Receive(ref from);
                 }
-                catch (ObjectDisposedException)
+                catch (Exception) when (stopped)
                 {
-                    return;
+                    return;   // Dispose closed the socket under Receive (which may then fail in any way)
                 }
                 catch (SocketException)
                 {
-                    if (stopped)
-                    {
-                        return;
-                    }
                     continue;
                 }
                 byte[] reply = state.Answer(request);
@@ -84,7 +80,7 @@ namespace VALMEDOR.ControllerStandIn
                 {
                     udp.Send(reply, reply.Length, from);
                 }
-                catch (ObjectDisposedException)
+                catch (Exception) when (stopped)
                 {
                     return;
                 }
