@@ -21,9 +21,6 @@ namespace VALMEDOR.Core
         internal const int ResultStopped = -2;
         internal const int ResultBadArgument = -3;
 
-        // Largest ReadMemory reply.
-        private const int MaxReadLength = 1024;
-
         private static volatile bool stopUpload;
         private static volatile bool stopDownload;
         private static readonly PropertyInfo[] cardProperties;
@@ -65,7 +62,7 @@ namespace VALMEDOR.Core
                 AddColumns(table);
                 table.Rows.Clear();
                 DisplayProcessInfo(doorName + ": downloading " + total + " cards", 0, total);
-                int perChunk = MaxReadLength / MjRegisterCard.byteLen;
+                int perChunk = wgMjController.ReadMemoryMaxLength / MjRegisterCard.byteLen;
                 for (int done = 0; done < total; done += perChunk)
                 {
                     if (bStopDownloadPrivilege)

@@ -15,9 +15,6 @@ namespace VALMEDOR.Core
         internal const int RecordsStartAddr = 0x80000;
         internal const int RecordsCapacity = 4096;
 
-        // Largest ReadMemory reply.
-        private const int MaxReadLength = 1024;
-
         private static volatile bool stopGetRecord;
         private static readonly PropertyInfo[] recordProperties;
 
@@ -82,7 +79,7 @@ namespace VALMEDOR.Core
                 while (index <= end && !bStopGetRecord)
                 {
                     int slot = GetSwipeIndex(index);
-                    int count = (int)Math.Min(end - index + 1, (uint)Math.Min(MaxReadLength / wgMjControllerSwipeRecord.SwipeSize, RecordsCapacity - slot));
+                    int count = (int)Math.Min(end - index + 1, (uint)Math.Min(wgMjController.ReadMemoryMaxLength / wgMjControllerSwipeRecord.SwipeSize, RecordsCapacity - slot));
                     int length = count * wgMjControllerSwipeRecord.SwipeSize;
                     byte[] data = null;
                     if (controller.GetControlDataIP_internal(GetSwipeLoc(slot), length, ref data) <= 0)
