@@ -59,7 +59,7 @@ namespace VALMEDOR.Core
                 {
                     table = new DataTable("Privilege");
                 }
-                AddColumns(table);
+                AddColumns(table, cardProperties);
                 table.Rows.Clear();
                 DisplayProcessInfo(doorName + ": downloading " + total + " cards", 0, total);
                 int perChunk = wgMjController.ReadMemoryMaxLength / MjRegisterCard.byteLen;
@@ -82,15 +82,7 @@ namespace VALMEDOR.Core
                         card.Update(data, (uint)(i * MjRegisterCard.byteLen));
                         if (!card.IsDeleted)
                         {
-                            DataRow row = table.NewRow();
-                            foreach (PropertyInfo property in cardProperties)
-                            {
-                                if (table.Columns.Contains(property.Name))
-                                {
-                                    row[property.Name] = property.GetValue(card);
-                                }
-                            }
-                            table.Rows.Add(row);
+                            AddRow(table, cardProperties, card);
                         }
                     }
                     DisplayProcessInfo(doorName + ": downloaded " + (done + count) + " of " + total + " cards", done + count, total);
@@ -253,15 +245,30 @@ namespace VALMEDOR.Core
             return result;
         }
 
-        private static void AddColumns(DataTable table)
+        // A column per property, when the table has none (the privilege and the swipe tables alike).
+        internal static void AddColumns(DataTable table, PropertyInfo[] properties)
         {
             if (table.Columns.Count == 0)
             {
-                foreach (PropertyInfo property in cardProperties)
+                foreach (PropertyInfo property in properties)
                 {
                     table.Columns.Add(property.Name, property.PropertyType);
                 }
             }
+        }
+
+        // A row holding item's values of the properties the table has a column for.
+        internal static void AddRow(DataTable table, PropertyInfo[] properties, object item)
+        {
+            DataRow row = table.NewRow();
+            foreach (PropertyInfo property in properties)
+            {
+                if (table.Columns.Contains(property.Name))
+                {
+                    row[property.Name] = property.GetValue(item);
+                }
+            }
+            table.Rows.Add(row);
         }
 
         // The table's cards, or null when it is missing, too long or lacks the CardID column.

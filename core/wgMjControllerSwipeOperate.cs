@@ -99,24 +99,10 @@ namespace VALMEDOR.Core
                 {
                     table = new DataTable("SwipeRecords");
                 }
-                if (table.Columns.Count == 0)
-                {
-                    foreach (PropertyInfo property in recordProperties)
-                    {
-                        table.Columns.Add(property.Name, property.PropertyType);
-                    }
-                }
+                wgMjControllerPrivilege.AddColumns(table, recordProperties);
                 foreach (wgMjControllerSwipeRecord record in records)
                 {
-                    DataRow row = table.NewRow();
-                    foreach (PropertyInfo property in recordProperties)
-                    {
-                        if (table.Columns.Contains(property.Name))
-                        {
-                            row[property.Name] = property.GetValue(record);
-                        }
-                    }
-                    table.Rows.Add(row);
+                    wgMjControllerPrivilege.AddRow(table, recordProperties, record);
                 }
                 return records.Count;
             }
