@@ -56,12 +56,14 @@ namespace VALMEDOR.Core
         /// <summary>
         /// Sends one request with this function and payload to ControllerSN at IP:PORT and waits for its reply.
         /// Returns the reply's data (what follows its status byte), or null when no reply came in time,
-        /// the controller refused, or IP/PORT are unusable. Never throws for network failures.
+        /// the controller refused, IP/PORT are unusable, or no ControllerSN is set (0 names any controller, for
+        /// Search only). Never throws for network failures.
         /// </summary>
         internal byte[] Exchange(ushort function, byte[] payload)
         {
             IPAddress address;
-            if (string.IsNullOrEmpty(ip) || !IPAddress.TryParse(ip, out address) || port <= 0 || port > 65535)
+            if (string.IsNullOrEmpty(ip) || !IPAddress.TryParse(ip, out address) || port <= 0 || port > 65535
+                || (controllerSN == 0 && function != FunctionSearch))
             {
                 return null;
             }

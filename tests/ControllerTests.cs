@@ -223,12 +223,14 @@ namespace VALMEDOR.Tests
         }
 
         [Fact]
-        public void RequestForAnotherSerialIsIgnored()
+        public void RequestForAnotherOrNoSerialIsIgnored()
         {
             using var controller = new Controller(0, 223000123);
             using var ctl = new wgMjController { IP = "127.0.0.1", PORT = controller.Port, ControllerSN = 223000999 };
+            using var unnamed = new wgMjController { IP = "127.0.0.1", PORT = controller.Port };
 
             Assert.Equal(0, ctl.SpecialPingIP());
+            Assert.Equal(0, unnamed.SpecialPingIP());
         }
     }
 }

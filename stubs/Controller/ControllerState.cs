@@ -75,7 +75,7 @@ namespace VALMEDOR.ControllerStandIn
             ushort function = BitConverter.ToUInt16(request, 0);
             uint sn = BitConverter.ToUInt32(request, 2);
             int length = BitConverter.ToUInt16(request, 8);
-            if ((sn != 0 && sn != serial) || request.Length < 10 + length)
+            if ((sn != serial && (sn != 0 || function != Search)) || request.Length < 10 + length)
             {
                 return null;
             }
