@@ -129,9 +129,17 @@ namespace VALMEDOR.Core
                 List<KeyValuePair<int, wgMjController>> controllers;
                 lock (sync)
                 {
-                    controllers = watchingController == null
-                        ? new List<KeyValuePair<int, wgMjController>>()
-                        : new List<KeyValuePair<int, wgMjController>>(watchingController);
+                    try
+                    {
+                        controllers = watchingController == null
+                            ? new List<KeyValuePair<int, wgMjController>>()
+                            : new List<KeyValuePair<int, wgMjController>>(watchingController);
+                    }
+                    catch (Exception)
+                    {
+                        // The caller changed the dictionary while it was copied: this cycle is skipped.
+                        controllers = new List<KeyValuePair<int, wgMjController>>();
+                    }
                 }
                 foreach (KeyValuePair<int, wgMjController> entry in controllers)
                 {

@@ -10,6 +10,24 @@ namespace VALMEDOR.Tests
 {
     public class WatchingServiceTests : IDisposable
     {
+        // A watched dictionary that its owner changes while the service copies it (the first copy fails).
+        private sealed class ChangedWhileCopied : Dictionary<int, wgMjController>, ICollection<KeyValuePair<int, wgMjController>>
+        {
+            private int copies;
+
+            void ICollection<KeyValuePair<int, wgMjController>>.CopyTo(KeyValuePair<int, wgMjController>[] array, int index)
+            {
+                if (Interlocked.Increment(ref copies) == 1)
+                {
+                    throw new InvalidOperationException("Collection was modified.");
+                }
+                foreach (KeyValuePair<int, wgMjController> pair in this)
+                {
+                    array[index++] = pair;
+                }
+            }
+        }
+
         private readonly int savedCycle = wgWatchingService.Watching_Cycle_ms;
         private readonly List<IDisposable> owned = new List<IDisposable>();
         private readonly ConcurrentQueue<string> events = new ConcurrentQueue<string>();
@@ -115,6 +133,17 @@ namespace VALMEDOR.Tests
                 Assert.True(WaitFor(() => service.CheckControllerCommStatus(223000123, ref runInfo) == 0));
                 Assert.Equal(223000123u, runInfo.CurrentControllerSN);
             }
+        }
+
+        [Fact]
+        public void DictionaryChangedWhileCopiedSkipsOnlyThatCycle()
+        {
+            var standIn = Own(new Controller(0, 223000123));
+            var service = Own(new wgWatchingService());
+
+            service.WatchingController = new ChangedWhileCopied { [standIn.SerialNumber] = Own(new wgMjController { IP = "127.0.0.1", PORT = standIn.Port, ControllerSN = standIn.SerialNumber }) };
+
+            Assert.True(WaitFor(() => service.GetRunInfo(standIn.SerialNumber) != null));
         }
 
         [Fact]
