@@ -132,6 +132,10 @@ namespace VALMEDOR.Tests
                 Assert.Throws<NotImplementedException>(() => controller.IP);
                 Assert.Throws<NotImplementedException>(() => new wgMjController());
                 Assert.Equal(1, controller.PORT);
+                // A type initializer stays real: one that threw would leave its type unusable after the context.
+                ShimwgMjControllerSwipeOperate.BehaveAsNotImplemented();
+                HarmonyLib.Patches initializer = HarmonyLib.Harmony.GetPatchInfo(typeof(wgMjControllerSwipeOperate).TypeInitializer);
+                Assert.True(initializer == null || initializer.Prefixes.Count == 0);
 
                 ShimwgMjController.BehaveAsCurrent();
 

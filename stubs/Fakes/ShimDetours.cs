@@ -72,7 +72,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             Set(method, receiver, shim == null ? null : Invoker(shim, !method.IsStatic));
         }
 
-        /// <summary>Attaches a behaviour to type: NotImplemented patches every member it declares.</summary>
+        /// <summary>Attaches a behaviour to type: NotImplemented patches every member it declares but its type initializer.</summary>
         public static void Attach(Type type, bool notImplemented)
         {
             lock (gate)
@@ -86,7 +86,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
                 foreach (MethodBase method in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
                 {
-                    if (!method.IsAbstract && !method.ContainsGenericParameters && !method.Name.StartsWith("<"))
+                    // Not the type initializer: one that throws would leave the type unusable after the context.
+                    if (!method.IsAbstract && !method.ContainsGenericParameters && !method.Name.StartsWith("<")
+                        && !(method is ConstructorInfo && method.IsStatic))
                         Patch(method);
                 }
             }

@@ -54,7 +54,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>Throws NotImplementedException.</summary>
         public static IShimBehavior NotImplemented { get; } = new Behavior("NotImplemented");
 
-        /// <summary>Attaches the behaviour to every member that the type declares, until the shims context ends.</summary>
+        /// <summary>Attaches the behaviour to every member that the type declares but its type initializer, until the shims context ends.</summary>
         public static void AttachToType(Type type, IShimBehavior behavior)
         {
             if (type == null)
