@@ -84,11 +84,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 }
                 notImplementedTypes.Add(type);
                 const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-                foreach (MethodBase method in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all)))
+                // Instance constructors only, not the type initializer: one that throws would leave the type unusable after the context.
+                foreach (MethodBase method in type.GetMethods(all).Cast<MethodBase>().Concat(type.GetConstructors(all & ~BindingFlags.Static)))
                 {
-                    // Not the type initializer: one that throws would leave the type unusable after the context.
-                    if (!method.IsAbstract && !method.ContainsGenericParameters && !method.Name.StartsWith("<")
-                        && !(method is ConstructorInfo && method.IsStatic))
+                    if (!method.IsAbstract && !method.ContainsGenericParameters && !method.Name.StartsWith("<"))
                         Patch(method);
                 }
             }
