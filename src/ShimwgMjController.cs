@@ -876,12 +876,12 @@ namespace VALMEDOR.Core.Fakes {
             /// FakesDelegates. Its first parameter after the controller is by reference and the
             /// second is a plain string.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.N3kAdrtBDelegates.Ref1Func4<global::VALMEDOR.Core.wgMjController, byte[], string, int> GetMjControllerRunInformationIP_internalByteArrayRefString
+            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.VALMEDORCoreDelegates.Ref1Func4<global::VALMEDOR.Core.wgMjController, byte[], string, int> GetMjControllerRunInformationIP_internalByteArrayRefString
             {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Delegates.N3kAdrtBDelegates.Ref1Func4<global::VALMEDOR.Core.wgMjController, byte[], string, int> shim = value;
+					global::Microsoft.QualityTools.Testing.Fakes.Delegates.VALMEDORCoreDelegates.Ref1Func4<global::VALMEDOR.Core.wgMjController, byte[], string, int> shim = value;
 					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
 					string methodName = "GetMjControllerRunInformationIP_internal";
 					global::System.Type returnType = typeof(int);

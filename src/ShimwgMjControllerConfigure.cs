@@ -556,7 +556,7 @@ namespace VALMEDOR.Core.Fakes
             /// <summary>
             /// Sets the shim implementation of ByteBitSet(System.Byte ByRef, System.Int32, System.Boolean).
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.N3kAdrtBDelegates.Ref1Action4<global::VALMEDOR.Core.wgMjControllerConfigure, byte, int, bool> ByteBitSetByteRefInt32Boolean
+            public static global::Microsoft.QualityTools.Testing.Fakes.Delegates.VALMEDORCoreDelegates.Ref1Action4<global::VALMEDOR.Core.wgMjControllerConfigure, byte, int, bool> ByteBitSetByteRefInt32Boolean
             {
                 // Only this nested class offers ByteBitSet. It uses a custom ref-taking delegate
                 // type, because the standard Func and Action delegates cannot declare a ref

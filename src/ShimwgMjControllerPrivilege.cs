@@ -394,7 +394,7 @@ namespace VALMEDOR.Core.Fakes {
             }
             
             /// <summary>ShimwgMjControllerPrivilege.DownloadIP_internalInt32StringInt32StringDataTableRefString provides access to the shim for the same name.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.Delegates.N3kAdrtBDelegates.Ref5Func8<VALMEDOR.Core.wgMjControllerPrivilege, System.Int32, System.String, System.Int32, System.String, System.Data.DataTable, System.String, System.Int32> DownloadIP_internalInt32StringInt32StringDataTableRefString {
+            public static Microsoft.QualityTools.Testing.Fakes.Delegates.VALMEDORCoreDelegates.Ref5Func8<VALMEDOR.Core.wgMjControllerPrivilege, System.Int32, System.String, System.Int32, System.String, System.Data.DataTable, System.String, System.Int32> DownloadIP_internalInt32StringInt32StringDataTableRefString {
                 // The delegate type Ref5Func8 marks the fifth parameter as by reference, matching
                 // the MakeByRefType entry registered below.
                 [ShimMethod("DownloadIP_internal", BindingFlags.Instance | BindingFlags.NonPublic)]

@@ -2,9 +2,9 @@ using System.Diagnostics;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Delegates
 {
-    /// <summary>Delegates used by n3kAdrtB.Fakes.</summary>
+    /// <summary>Delegates used by VALMEDOR.Core.Fakes.</summary>
     [DebuggerNonUserCode]
-    public static class N3kAdrtBDelegates
+    public static class VALMEDORCoreDelegates
     {
         /// <summary>
         /// The name gives the position of the ref parameter and the parameter count: here the first
