@@ -30,17 +30,10 @@ namespace VALMEDOR.Core.Fakes {
 				// The test's delegate has no controller parameter, but the runtime calls a detour
 				// with the receiving object first, so Uncurrify adapts the delegate to take that
 				// object as its leading argument.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::System.DateTime, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.DateTime,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				// Instance is null when the shim was built with the parameterless constructor. The
-				// detour then applies to every controller, like the AllInstances form, instead of
-				// to one object.
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "AdjustTimeIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(global::System.DateTime);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				// Instance is a new, uninitialised controller when the shim was built with the
+				// parameterless constructor, so the detour then applies to that object alone. The
+				// AllInstances form is the one that covers every controller.
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.DateTime,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "AdjustTimeIP", typeof(int), typeof(global::System.DateTime));
             }
         }
 
@@ -49,17 +42,9 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AdjustTimeIP_internal", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::System.DateTime, string, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.DateTime, string, int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "AdjustTimeIP_internal";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[2];
-				typeArguments[0] = typeof(global::System.DateTime);
-				typeArguments[1] = typeof(string);
 				// This uses SetShimNonPublicInstance because AdjustTimeIP_internal is not public.
 				// Registering it through the public variant would fail to find the method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.DateTime, string, int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "AdjustTimeIP_internal", typeof(int), typeof(global::System.DateTime), typeof(string));
             }
         }
 
@@ -149,14 +134,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ControllerSN", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "set_ControllerSN";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "set_ControllerSN", typeof(void), typeof(int));
             }
         }
 
@@ -176,21 +154,14 @@ namespace VALMEDOR.Core.Fakes {
 
         /// <summary>
         /// Dispose(bool) is non-public and registered through SetShimNonPublicInstance. The bool
-        /// entry in typeArguments separates it from the parameterless Dispose.
+        /// parameter type separates it from the parameterless Dispose.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean
         {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, bool> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, bool>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "Dispose";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(bool);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, bool>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "Dispose", typeof(void), typeof(bool));
             }
         }
 
@@ -209,23 +180,16 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetConfigureIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "GetConfigureIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
 				// The signature must be byte[] passed by reference, not a plain byte[]. Without
 				// MakeByRefType the lookup would miss GetConfigureIP(ref byte[]), and the overload
 				// taking a configure object could be matched instead.
-				typeArguments[0] = typeof(byte).MakeArrayType().MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetConfigureIP", typeof(int), typeof(byte[]).MakeByRefType());
             }
         }
 
         /// <summary>
         /// This shares the name GetConfigureIP with the byte[] overload above. Only the by-ref
-        /// parameter type in typeArguments tells the two detours apart, so each property replaces
+        /// parameter type tells the two detours apart, so each property replaces
         /// just its own overload.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjControllerConfigure, int> GetConfigureIPwgMjControllerConfigureRef
@@ -233,16 +197,9 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetConfigureIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "GetConfigureIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
 				// The parameter type is made by-ref so this matches GetConfigureIP(ref
 				// wgMjControllerConfigure) and not a by-value overload.
-				typeArguments[0] = typeof(global::VALMEDOR.Core.wgMjControllerConfigure).MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetConfigureIP", typeof(int), typeof(global::VALMEDOR.Core.wgMjControllerConfigure).MakeByRefType());
             }
         }
 
@@ -255,18 +212,9 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetControlDataIP_internal", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, int, int, byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, int, int, byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "GetControlDataIP_internal";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[3];
-				typeArguments[0] = typeof(int);
-				typeArguments[1] = typeof(int);
-				// Parameter order in typeArguments must match the real method exactly (int, int,
+				// The order of the parameter types must match the real method exactly (int, int,
 				// ref byte[]). Reordering the entries makes the lookup miss.
-				typeArguments[2] = typeof(byte).MakeArrayType().MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, int, int, byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetControlDataIP_internal", typeof(int), typeof(int), typeof(int), typeof(byte[]).MakeByRefType());
             }
         }
 
@@ -279,15 +227,9 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetControllerReaderNum", 24)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int> shim = value;
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				string methodName = "GetControllerReaderNum";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
 				// SetShimPublicStatic takes no instance argument, unlike the instance
 				// registrations in this class.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((Delegate)(shim)), typeFromHandle, methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::VALMEDOR.Core.wgMjController), "GetControllerReaderNum", typeof(int), typeof(int));
             }
         }
 
@@ -300,13 +242,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetControllerType", 24)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,int> shim = value;
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				string methodName = "GetControllerType";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((Delegate)(shim)), typeFromHandle, methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::VALMEDOR.Core.wgMjController), "GetControllerType", typeof(int), typeof(int));
             }
         }
 
@@ -325,22 +261,15 @@ namespace VALMEDOR.Core.Fakes {
         }
 
         /// <summary>
-        /// This shares its name with the parameterless overload, and the ref byte[] entry in
-        /// typeArguments selects this one.
+        /// This shares its name with the parameterless overload, and the ref byte[] parameter
+        /// type selects this one.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<byte[], int> GetMjControllerRunInformationIPByteArrayRef
         {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "GetMjControllerRunInformationIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(byte).MakeArrayType().MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetMjControllerRunInformationIP", typeof(int), typeof(byte[]).MakeByRefType());
             }
         }
 
@@ -353,15 +282,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetProductInfoIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefFunc<global::VALMEDOR.Core.wgMjController, string, string, string> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, string, string,string>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "GetProductInfoIP";
-				global::System.Type returnType = typeof(string);
-				global::System.Type[] typeArguments = new global::System.Type[2];
-				typeArguments[0] = typeof(string).MakeByRefType();
-				typeArguments[1] = typeof(string).MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, string, string,string>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetProductInfoIP", typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType());
             }
         }
 
@@ -382,14 +303,7 @@ namespace VALMEDOR.Core.Fakes {
             set
             {
 				// The setter's detour receives the controller first and then the assigned string.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, string> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, string>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "set_IP";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(string);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, string>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "set_IP", typeof(void), typeof(string));
             }
         }
 
@@ -402,18 +316,12 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IsElevator_Internal", 40)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int,bool> shim = value;
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				string methodName = "IsElevator_Internal";
-				global::System.Type returnType = typeof(bool);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), typeFromHandle, methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::VALMEDOR.Core.wgMjController), "IsElevator_Internal", typeof(bool), typeof(int));
             }
         }
 
         /// <summary>
-        /// All seven parameters are strings, so the count of seven in typeArguments is the only
+        /// All seven parameters are strings, so the count of seven parameter types is the only
         /// thing that identifies the overload. Adding or dropping one makes the lookup fail.
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, string, string, string, string, string> NetIPConfigureStringStringStringStringStringStringString
@@ -421,20 +329,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NetIPConfigure", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, string, string, string, string, string, string, string> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, string, string, string, string, string, string, string>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "NetIPConfigure";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[7];
-				typeArguments[0] = typeof(string);
-				typeArguments[1] = typeof(string);
-				typeArguments[2] = typeof(string);
-				typeArguments[3] = typeof(string);
-				typeArguments[4] = typeof(string);
-				typeArguments[5] = typeof(string);
-				typeArguments[6] = typeof(string);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, string, string, string, string, string, string, string>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "NetIPConfigure", typeof(void), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string));
             }
         }
 
@@ -454,14 +349,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PORT", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "set_PORT";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "set_PORT", typeof(void), typeof(int));
             }
         }
 
@@ -472,14 +360,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The detour receives the controller, then the door argument, and returns the int
 				// result in place of the real call.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, int, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, int,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "RemoteOpenDoorIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(int);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, int,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RemoteOpenDoorIP", typeof(int), typeof(int));
             }
         }
 
@@ -492,16 +373,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoteOpenDoorIP_internal", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, int, uint, ulong, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, int, uint, ulong,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "RemoteOpenDoorIP_internal";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[3];
-				typeArguments[0] = typeof(int);
-				typeArguments[1] = typeof(uint);
-				typeArguments[2] = typeof(ulong);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, int, uint, ulong,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RemoteOpenDoorIP_internal", typeof(int), typeof(int), typeof(uint), typeof(ulong));
             }
         }
 
@@ -543,14 +415,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchControlers", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::VALMEDOR.Core.wgMjController, global::System.Collections.ArrayList> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.Collections.ArrayList>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "SearchControlers";
-				global::System.Type returnType = typeof(void);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(global::System.Collections.ArrayList).MakeByRefType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::System.Collections.ArrayList>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "SearchControlers", typeof(void), typeof(global::System.Collections.ArrayList).MakeByRefType());
             }
         }
 
@@ -572,15 +437,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateConfigureIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[2];
-				typeArguments[0] = typeof(byte).MakeArrayType();
-				typeArguments[1] = typeof(byte).MakeArrayType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateConfigureIP", typeof(int), typeof(byte[]), typeof(byte[]));
             }
         }
 
@@ -593,14 +450,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateConfigureIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(global::VALMEDOR.Core.wgMjControllerConfigure);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateConfigureIP", typeof(int), typeof(global::VALMEDOR.Core.wgMjControllerConfigure));
             }
         }
 
@@ -609,16 +459,9 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureSuperIP_internal", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateConfigureSuperIP_internal";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
 				// A single by-value byte[] matches UpdateConfigureSuperIP_internal. Because the
 				// method is non-public, the non-public registration is used.
-				typeArguments[0] = typeof(byte).MakeArrayType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateConfigureSuperIP_internal", typeof(int), typeof(byte[]));
             }
         }
 
@@ -627,14 +470,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateControlTimeSegListIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateControlTimeSegListIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
-				typeArguments[0] = typeof(byte).MakeArrayType();
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, byte[],int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateControlTimeSegListIP", typeof(int), typeof(byte[]));
             }
         }
 
@@ -647,15 +483,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateFRamIP_internal", 36)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, uint, uint, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, uint, uint,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateFRamIP_internal";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[2];
-				typeArguments[0] = typeof(uint);
-				typeArguments[1] = typeof(uint);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, uint, uint,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateFRamIP_internal", typeof(int), typeof(uint), typeof(uint));
             }
         }
 
@@ -664,15 +492,8 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateLastGetRecordLocationIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, uint, int> shim = value.Uncurrify<global::VALMEDOR.Core.wgMjController, uint,int>();
-				global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-				global::VALMEDOR.Core.wgMjController @instance = this.Instance;
-				string methodName = "UpdateLastGetRecordLocationIP";
-				global::System.Type returnType = typeof(int);
-				global::System.Type[] typeArguments = new global::System.Type[1];
 				// The single parameter is uint. A signed int entry would fail to match.
-				typeArguments[0] = typeof(uint);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, ((object)(@instance)), methodName, returnType, typeArguments);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController, uint,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "UpdateLastGetRecordLocationIP", typeof(int), typeof(uint));
             }
         }
 
@@ -698,15 +519,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AdjustTimeIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::System.DateTime, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "AdjustTimeIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(global::System.DateTime);
 					// A null instance is what makes this registration type-wide instead of bound
 					// to one object.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "AdjustTimeIP", typeof(int), typeof(global::System.DateTime));
                 }
             }
 
@@ -715,16 +530,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AdjustTimeIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::System.DateTime, string, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "AdjustTimeIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[2];
-					typeArguments[0] = typeof(global::System.DateTime);
-					typeArguments[1] = typeof(string);
 					// The method is non-public, hence the non-public registration even when the
 					// shim covers all instances.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "AdjustTimeIP_internal", typeof(int), typeof(global::System.DateTime), typeof(string));
                 }
             }
 
@@ -753,13 +561,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ControllerSN", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "set_ControllerSN";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(int);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "set_ControllerSN", typeof(void), typeof(int));
                 }
             }
 
@@ -777,15 +579,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, bool> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "Dispose";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(bool);
 					// This is non-public Dispose(bool) for all instances. It is separate from the
 					// public parameterless Dispose above.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "Dispose", typeof(void), typeof(bool));
                 }
             }
 
@@ -803,15 +599,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetConfigureIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetConfigureIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
 					// The by-ref byte[] type separates this from the GetConfigureIP overload that
 					// takes a configure object.
-					typeArguments[0] = typeof(byte).MakeArrayType().MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetConfigureIP", typeof(int), typeof(byte[]).MakeByRefType());
                 }
             }
 
@@ -820,13 +610,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetConfigureIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetConfigureIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(global::VALMEDOR.Core.wgMjControllerConfigure).MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetConfigureIP", typeof(int), typeof(global::VALMEDOR.Core.wgMjControllerConfigure).MakeByRefType());
                 }
             }
 
@@ -835,15 +619,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetControlDataIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, int, int, byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetControlDataIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[3];
-					typeArguments[0] = typeof(int);
-					typeArguments[1] = typeof(int);
-					typeArguments[2] = typeof(byte).MakeArrayType().MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetControlDataIP_internal", typeof(int), typeof(int), typeof(int), typeof(byte[]).MakeByRefType());
                 }
             }
 
@@ -861,13 +637,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetMjControllerRunInformationIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(byte).MakeArrayType().MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetMjControllerRunInformationIP", typeof(int), typeof(byte[]).MakeByRefType());
                 }
             }
 
@@ -881,18 +651,11 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Delegates.VALMEDORCoreDelegates.Ref1Func4<global::VALMEDOR.Core.wgMjController, byte[], string, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetMjControllerRunInformationIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[2];
 					// Order matters: the by-ref byte[] comes first and the string second, matching
 					// GetMjControllerRunInformationIP_internal.
-					typeArguments[0] = typeof(byte).MakeArrayType().MakeByRefType();
-					typeArguments[1] = typeof(string);
 					// Non-public method, hence the non-public registration. This member exists
 					// only in AllInstances, with no per-instance property.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetMjControllerRunInformationIP_internal", typeof(int), typeof(byte[]).MakeByRefType(), typeof(string));
                 }
             }
 
@@ -901,14 +664,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetProductInfoIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefRefFunc<global::VALMEDOR.Core.wgMjController, string, string, string> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "GetProductInfoIP";
-					global::System.Type returnType = typeof(string);
-					global::System.Type[] typeArguments = new global::System.Type[2];
-					typeArguments[0] = typeof(string).MakeByRefType();
-					typeArguments[1] = typeof(string).MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetProductInfoIP", typeof(string), typeof(string).MakeByRefType(), typeof(string).MakeByRefType());
                 }
             }
 
@@ -926,13 +682,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, string> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "set_IP";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(string);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "set_IP", typeof(void), typeof(string));
                 }
             }
 
@@ -941,20 +691,8 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NetIPConfigure", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, string, string, string, string, string, string, string> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "NetIPConfigure";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[7];
-					typeArguments[0] = typeof(string);
-					typeArguments[1] = typeof(string);
-					typeArguments[2] = typeof(string);
-					typeArguments[3] = typeof(string);
-					typeArguments[4] = typeof(string);
-					typeArguments[5] = typeof(string);
-					typeArguments[6] = typeof(string);
 					// Seven string entries, matching the per-instance NetIPConfigure shim.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "NetIPConfigure", typeof(void), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string), typeof(string));
                 }
             }
 
@@ -972,13 +710,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PORT", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.wgMjController, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "set_PORT";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(int);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "set_PORT", typeof(void), typeof(int));
                 }
             }
 
@@ -987,13 +719,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoteOpenDoorIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, int, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "RemoteOpenDoorIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(int);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "RemoteOpenDoorIP", typeof(int), typeof(int));
                 }
             }
 
@@ -1002,16 +728,8 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoteOpenDoorIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, int, uint, ulong, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "RemoteOpenDoorIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[3];
-					typeArguments[0] = typeof(int);
-					typeArguments[1] = typeof(uint);
-					typeArguments[2] = typeof(ulong);
 					// The types int, uint and ulong must keep this order and signedness to match.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "RemoteOpenDoorIP_internal", typeof(int), typeof(int), typeof(uint), typeof(ulong));
                 }
             }
 
@@ -1047,15 +765,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SearchControlers", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::VALMEDOR.Core.wgMjController, global::System.Collections.ArrayList> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "SearchControlers";
-					global::System.Type returnType = typeof(void);
-					global::System.Type[] typeArguments = new global::System.Type[1];
 					// The ArrayList is by reference here too, so a detour can replace the caller's
 					// list.
-					typeArguments[0] = typeof(global::System.Collections.ArrayList).MakeByRefType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "SearchControlers", typeof(void), typeof(global::System.Collections.ArrayList).MakeByRefType());
                 }
             }
 
@@ -1073,14 +785,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateConfigureIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[2];
-					typeArguments[0] = typeof(byte).MakeArrayType();
-					typeArguments[1] = typeof(byte).MakeArrayType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateConfigureIP", typeof(int), typeof(byte[]), typeof(byte[]));
                 }
             }
 
@@ -1089,13 +794,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, global::VALMEDOR.Core.wgMjControllerConfigure, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateConfigureIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(global::VALMEDOR.Core.wgMjControllerConfigure);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateConfigureIP", typeof(int), typeof(global::VALMEDOR.Core.wgMjControllerConfigure));
                 }
             }
 
@@ -1104,13 +803,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateConfigureSuperIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateConfigureSuperIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(byte).MakeArrayType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateConfigureSuperIP_internal", typeof(int), typeof(byte[]));
                 }
             }
 
@@ -1119,13 +812,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateControlTimeSegListIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, byte[], int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateControlTimeSegListIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(byte).MakeArrayType();
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateControlTimeSegListIP", typeof(int), typeof(byte[]));
                 }
             }
 
@@ -1134,16 +821,9 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateFRamIP_internal", 36)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, uint, uint, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateFRamIP_internal";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[2];
-					typeArguments[0] = typeof(uint);
-					typeArguments[1] = typeof(uint);
 					// Both entries are uint and the method is non-public, as in the per-instance
 					// form.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateFRamIP_internal", typeof(int), typeof(uint), typeof(uint));
                 }
             }
 
@@ -1152,13 +832,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UpdateLastGetRecordLocationIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.wgMjController, uint, int> shim = value;
-					global::System.Type typeFromHandle = typeof(global::VALMEDOR.Core.wgMjController);
-					string methodName = "UpdateLastGetRecordLocationIP";
-					global::System.Type returnType = typeof(int);
-					global::System.Type[] typeArguments = new global::System.Type[1];
-					typeArguments[0] = typeof(uint);
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), typeFromHandle, null, methodName, returnType, typeArguments);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "UpdateLastGetRecordLocationIP", typeof(int), typeof(uint));
                 }
             }
 
