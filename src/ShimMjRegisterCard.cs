@@ -374,10 +374,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, ulong> AllowFloors_internalSetUInt64 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AllowFloors_internal", 36)]
                 set {
-                    // This only widens the typed delegate to System.Delegate for the runtime call.
-                    // A null value stays null.
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_AllowFloors_internal", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_AllowFloors_internal", typeof(void), new System.Type[] {
                                 typeof(ulong)});
                 }
             }
@@ -400,8 +397,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, uint> CardIDSetUInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CardID", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_CardID", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_CardID", typeof(void), new System.Type[] {
                                 typeof(uint)});
                 }
             }
@@ -413,8 +409,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.MjRegisterCard, byte, byte> ControlSegIndexGetByte {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ControlSegIndexGet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "ControlSegIndexGet", typeof(byte), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "ControlSegIndexGet", typeof(byte), new System.Type[] {
                                 typeof(byte)});
                 }
             }
@@ -426,8 +421,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, byte, byte> ControlSegIndexSetByteByte {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ControlSegIndexSet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "ControlSegIndexSet", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "ControlSegIndexSet", typeof(void), new System.Type[] {
                                 typeof(byte),
                                 typeof(byte)});
                 }
@@ -440,8 +434,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.MjRegisterCard, byte, bool> FirstCardGetByte {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FirstCardGet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "FirstCardGet", typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "FirstCardGet", typeof(bool), new System.Type[] {
                                 typeof(byte)});
                 }
             }
@@ -453,8 +446,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, byte, bool> FirstCardSetByteBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FirstCardSet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "FirstCardSet", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "FirstCardSet", typeof(void), new System.Type[] {
                                 typeof(byte),
                                 typeof(bool)});
                 }
@@ -476,8 +468,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, bool> IsDeletedSetBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsDeleted", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_IsDeleted", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_IsDeleted", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -488,8 +479,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.MjRegisterCard, byte, byte> MoreCardGroupIndexGetByte {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreCardGroupIndexGet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "MoreCardGroupIndexGet", typeof(byte), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "MoreCardGroupIndexGet", typeof(byte), new System.Type[] {
                                 typeof(byte)});
                 }
             }
@@ -500,8 +490,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, byte, byte> MoreCardGroupIndexSetByteByte {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreCardGroupIndexSet", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "MoreCardGroupIndexSet", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "MoreCardGroupIndexSet", typeof(void), new System.Type[] {
                                 typeof(byte),
                                 typeof(byte)});
                 }
@@ -523,8 +512,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, uint> PasswordSetUInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Password", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_Password", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_Password", typeof(void), new System.Type[] {
                                 typeof(uint)});
                 }
             }
@@ -546,8 +534,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.MjRegisterCard, byte[], uint, int> UpdateByteArrayUInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "Update", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "Update", typeof(int), new System.Type[] {
                                 typeof(byte[]),
                                 typeof(uint)});
                 }
@@ -559,8 +546,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VALMEDOR.Core.MjRegisterCard, string, int> UpdateString {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "Update", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "Update", typeof(int), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -581,8 +567,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, System.DateTime> ymdEndSetDateTime {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ymdEnd", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_ymdEnd", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_ymdEnd", typeof(void), new System.Type[] {
                                 typeof(System.DateTime)});
                 }
             }
@@ -603,8 +588,7 @@ namespace VALMEDOR.Core.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VALMEDOR.Core.MjRegisterCard, System.DateTime> ymdStartSetDateTime {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ymdStart", 20)]
                 set {
-                    global::System.Delegate d = value as global::System.Delegate;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_ymdStart", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.MjRegisterCard), null, "set_ymdStart", typeof(void), new System.Type[] {
                                 typeof(System.DateTime)});
                 }
             }
