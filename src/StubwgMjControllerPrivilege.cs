@@ -39,22 +39,21 @@ namespace VALMEDOR.Core.Fakes
         {
             // The observer is read through the interface, so the per-instance or global fallback
             // applies before the call is logged.
-            IStubObserver defaultObserver_f0 = ((IStubObservable)this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int, int> f1;
-            if (defaultObserver_f0 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives this method as a delegate along with the boxed arguments,
                 // so it can record which overload ran and with what values.
-                f1 = this.DisplayProcessInfo;
-                defaultObserver_f0.Enter(typeof(wgMjControllerPrivilege), f1, (object) info, (object) infoCode, (object) specialInfo);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int, int> observedCall = this.DisplayProcessInfo;
+                observer.Enter(typeof(wgMjControllerPrivilege), observedCall, info, infoCode, specialInfo);
             }
 
             // Order matters: a delegate set by the test wins over CallBase, and CallBase wins over
             // the stub behavior. If this delegate is set, the base method never runs, whatever
             // CallBase says.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int, int> r0 = DisplayProcessInfoStringInt32Int32;
-            if (r0 != null) {
-                r0.Invoke(info, infoCode, specialInfo);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int, int> stubCall = DisplayProcessInfoStringInt32Int32;
+            if (stubCall != null) {
+                stubCall.Invoke(info, infoCode, specialInfo);
                 return;
             }
             // Only reached with no delegate set. The real DisplayProcessInfo then runs with the
@@ -66,8 +65,8 @@ namespace VALMEDOR.Core.Fakes
 
             // Last fallback. With no delegate and CallBase false, the configured behavior decides
             // what happens, for example doing nothing or throwing.
-            IStubBehavior f2 = ((IStub) this).InstanceBehavior;
-            f2.VoidResult<StubwgMjControllerPrivilege>(this, "DisplayProcessInfo");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            behavior.VoidResult<StubwgMjControllerPrivilege>(this, "DisplayProcessInfo");
         }
 
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBoolean;
@@ -78,18 +77,17 @@ namespace VALMEDOR.Core.Fakes
         {
             // Dispose follows the same order as the other overrides: observer, then delegate, then
             // base, then behavior.
-            IStubObserver defaultObserver_f3 = ((IStubObservable) this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f4;
-            if (defaultObserver_f3 != null) {
-                f4 = this.Dispose;
-                defaultObserver_f3.Enter(typeof(wgMjControllerPrivilege), f4, (object) disposing);
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedCall = this.Dispose;
+                observer.Enter(typeof(wgMjControllerPrivilege), observedCall, disposing);
             }
 
             // A delegate here replaces the whole disposal, so the base class releases none of its
             // resources unless the delegate calls for it.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> r0 = DisposeBoolean;
-            if (r0 != null) {
-                r0.Invoke(disposing);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCall = DisposeBoolean;
+            if (stubCall != null) {
+                stubCall.Invoke(disposing);
                 return;
             }
             if (___callBase) {
@@ -98,8 +96,8 @@ namespace VALMEDOR.Core.Fakes
             }
 
             // With no delegate and CallBase false, disposal is left entirely to the stub behavior.
-            IStubBehavior f5 = ((IStub) this).InstanceBehavior;
-            f5.VoidResult<StubwgMjControllerPrivilege>(this, "Dispose");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            behavior.VoidResult<StubwgMjControllerPrivilege>(this, "Dispose");
         }
 
         private void InitializeStub()

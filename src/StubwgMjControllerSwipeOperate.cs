@@ -40,18 +40,17 @@ namespace VALMEDOR.Core.Fakes
         {
             // The call is logged before the delegate check, so it is recorded even when a delegate
             // takes over.
-            IStubObserver defaultObserver_f0 = ((IStubObservable) this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1;
-            if (defaultObserver_f0 != null) {
-                f1 = this.Dispose;
-                defaultObserver_f0.Enter(typeof(wgMjControllerSwipeOperate), f1, (object) disposing);
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedCall = this.Dispose;
+                observer.Enter(typeof(wgMjControllerSwipeOperate), observedCall, disposing);
             }
 
             // The delegate is copied to a local first, so clearing the field from another thread
             // cannot null it between the check and the call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> r0 = DisposeBoolean;
-            if (r0 != null) {
-                r0.Invoke(disposing);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCall = DisposeBoolean;
+            if (stubCall != null) {
+                stubCall.Invoke(disposing);
                 return;
             }
             // Base disposal runs only when no delegate is set and CallBase is true.
@@ -62,8 +61,8 @@ namespace VALMEDOR.Core.Fakes
 
             // With no delegate and CallBase false, the behavior alone settles the outcome; nothing
             // is disposed.
-            IStubBehavior f2 = ((IStub) this).InstanceBehavior;
-            f2.VoidResult<StubwgMjControllerSwipeOperate>(this, "Dispose");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            behavior.VoidResult<StubwgMjControllerSwipeOperate>(this, "Dispose");
         }
 
         private void InitializeStub()

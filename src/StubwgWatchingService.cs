@@ -36,17 +36,16 @@ namespace VALMEDOR.Core.Fakes
         /// <param name="disposing">A System.Boolean instance.</param>
         protected override void Dispose(bool disposing)
         {
-            IStubObserver defaultObserver_f0 = ((IStubObservable) this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> f1;
-            if (defaultObserver_f0 != null) {
-                f1 = this.Dispose;
-                defaultObserver_f0.Enter(typeof(wgWatchingService), f1, (object) disposing);
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observedCall = this.Dispose;
+                observer.Enter(typeof(wgWatchingService), observedCall, disposing);
             }
 
             // A delegate set here stops the real service from being disposed.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> r0 = DisposeBoolean;
-            if (r0 != null) {
-                r0.Invoke(disposing);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubCall = DisposeBoolean;
+            if (stubCall != null) {
+                stubCall.Invoke(disposing);
                 return;
             }
             // Only reached when no delegate is set.
@@ -57,8 +56,8 @@ namespace VALMEDOR.Core.Fakes
 
             // With no delegate and CallBase false, the behavior decides whether Dispose does
             // nothing or throws.
-            IStubBehavior f2 = ((IStub) this).InstanceBehavior;
-            f2.VoidResult<StubwgWatchingService>(this, "Dispose");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            behavior.VoidResult<StubwgWatchingService>(this, "Dispose");
         }
 
         /// <summary>
@@ -70,20 +69,17 @@ namespace VALMEDOR.Core.Fakes
         /// <summary>Sets the stub of MarshalByRefObject.InitializeLifetimeService()</summary>
         public override object InitializeLifetimeService()
         {
-            IStubObserver defaultObserver_f1 = ((IStubObservable) this).InstanceObserver;
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f2;
-            if (defaultObserver_f1 != null) {
-                // The cast picks the MarshalByRefObject method with no parameters as the delegate
-                // for the observer.
-                f2 = ((MarshalByRefObject) this).InitializeLifetimeService;
-                defaultObserver_f1.Enter(typeof(wgWatchingService), (Delegate) f2);
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observedCall = this.InitializeLifetimeService;
+                observer.Enter(typeof(wgWatchingService), observedCall);
             }
 
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> r0 = InitializeLifetimeService01;
-            if (r0 != null) {
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubCall = InitializeLifetimeService01;
+            if (stubCall != null) {
                 // The delegate's result is returned as the lease, and the base lease is never
                 // created.
-                return r0.Invoke();
+                return stubCall.Invoke();
             }
             if (___callBase) {
                 // The base class lease rules apply only when CallBase is set and no delegate is
@@ -91,10 +87,10 @@ namespace VALMEDOR.Core.Fakes
                 return base.InitializeLifetimeService();
             }
 
-            IStubBehavior f3 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             // With no delegate and CallBase false, the behavior must supply the lease object, for
             // example a default value or an exception.
-            return f3.Result<StubwgWatchingService, object>(this, "InitializeLifetimeService");
+            return behavior.Result<StubwgWatchingService, object>(this, "InitializeLifetimeService");
         }
 
         private void InitializeStub()
