@@ -99,7 +99,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The empty type array selects the parameterless constructor only. Constructors
 				// with parameters are not affected.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, ".ctor", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -110,7 +110,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The getter of ControllerDriverMainVer is shimmed through its accessor name
 				// get_ControllerDriverMainVer. A property has no method of its own name to match.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_ControllerDriverMainVer", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_ControllerDriverMainVer", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -121,7 +121,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The accessor name get_ControllerSN is used. The setter is shimmed separately, so
 				// overriding only the getter lets writes still reach the real setter.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_ControllerSN", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_ControllerSN", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -148,7 +148,7 @@ namespace VALMEDOR.Core.Fakes {
             set
             {
 				// An empty type array with a void return picks the parameterless Dispose.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "Dispose", typeof(void), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "Dispose", typeof(void), new global::System.Type[0]);
             }
         }
 
@@ -171,7 +171,7 @@ namespace VALMEDOR.Core.Fakes {
             set
             {
 				// With no parameters, only the FormatIP overload taking no arguments is matched.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "FormatIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "FormatIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -256,7 +256,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetMjControllerRunInformationIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "GetMjControllerRunInformationIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -293,7 +293,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The getter and setter of IP are separate accessors, get_IP and set_IP. Each
 				// needs its own detour.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,string>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_IP", typeof(string), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,string>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_IP", typeof(string), new global::System.Type[0]);
             }
         }
 
@@ -340,7 +340,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The getter of PORT is replaced through get_PORT. set_PORT has its own property
 				// below.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_PORT", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_PORT", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -382,7 +382,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenewControlTaskListIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RenewControlTaskListIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RenewControlTaskListIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -391,7 +391,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RestoreAllSwipeInTheControllersIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RestoreAllSwipeInTheControllersIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "RestoreAllSwipeInTheControllersIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -402,7 +402,7 @@ namespace VALMEDOR.Core.Fakes {
             {
 				// The return type must be exactly wgMjControllerRunInformation for the accessor
 				// lookup to succeed.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,global::VALMEDOR.Core.wgMjControllerRunInformation>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_RunInfo", typeof(global::VALMEDOR.Core.wgMjControllerRunInformation), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,global::VALMEDOR.Core.wgMjControllerRunInformation>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "get_RunInfo", typeof(global::VALMEDOR.Core.wgMjControllerRunInformation), new global::System.Type[0]);
             }
         }
 
@@ -424,7 +424,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpecialPingIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "SpecialPingIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "SpecialPingIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -502,7 +502,7 @@ namespace VALMEDOR.Core.Fakes {
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnResetIP", 20)]
             set
             {
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>())), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "WarnResetIP", typeof(int), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::VALMEDOR.Core.wgMjController,int>(), typeof(global::VALMEDOR.Core.wgMjController), this.Instance, "WarnResetIP", typeof(int), new global::System.Type[0]);
             }
         }
 
@@ -543,7 +543,7 @@ namespace VALMEDOR.Core.Fakes {
                 {
 					// The delegate is passed as given because it already takes the controller as
 					// its first argument.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "get_ControllerDriverMainVer", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "get_ControllerDriverMainVer", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -552,7 +552,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ControllerSN", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "get_ControllerSN", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "get_ControllerSN", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -570,7 +570,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "Dispose", typeof(void), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "Dispose", typeof(void), new global::System.Type[0]);
                 }
             }
 
@@ -590,7 +590,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FormatIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "FormatIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "FormatIP", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -628,7 +628,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetMjControllerRunInformationIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "GetMjControllerRunInformationIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "GetMjControllerRunInformationIP", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -673,7 +673,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "get_IP", typeof(string), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "get_IP", typeof(string), new global::System.Type[0]);
                 }
             }
 
@@ -701,7 +701,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_PORT", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "get_PORT", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "get_PORT", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -738,7 +738,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RenewControlTaskListIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "RenewControlTaskListIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "RenewControlTaskListIP", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -747,7 +747,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RestoreAllSwipeInTheControllersIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "RestoreAllSwipeInTheControllersIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "RestoreAllSwipeInTheControllersIP", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -756,7 +756,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RunInfo", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "get_RunInfo", typeof(global::VALMEDOR.Core.wgMjControllerRunInformation), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "get_RunInfo", typeof(global::VALMEDOR.Core.wgMjControllerRunInformation), new global::System.Type[0]);
                 }
             }
 
@@ -776,7 +776,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SpecialPingIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "SpecialPingIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "SpecialPingIP", typeof(int), new global::System.Type[0]);
                 }
             }
 
@@ -841,7 +841,7 @@ namespace VALMEDOR.Core.Fakes {
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WarnResetIP", 20)]
                 set
                 {
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::VALMEDOR.Core.wgMjController), null, "WarnResetIP", typeof(int), new global::System.Type[0]);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VALMEDOR.Core.wgMjController), null, "WarnResetIP", typeof(int), new global::System.Type[0]);
                 }
             }
         }
