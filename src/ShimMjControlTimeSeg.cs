@@ -1,4 +1,3 @@
-using System;
 using Microsoft.QualityTools.Testing.Fakes;
 
 namespace VALMEDOR.Core.Fakes

@@ -1,10 +1,7 @@
 namespace VALMEDOR.Core.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using System;
-    using System.Collections;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     
     
     /// <summary>Shim for wgMjController</summary>

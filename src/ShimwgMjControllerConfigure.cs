@@ -1,9 +1,6 @@
 namespace VALMEDOR.Core.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using System;
-    using System.Net;
     
     
     /// <summary>

@@ -1,12 +1,7 @@
 namespace VALMEDOR.Core.Fakes {
-    using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Delegates;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using System;
-    using System.Data;
     using System.Diagnostics;
     using System.Reflection;
-    using System.Runtime.CompilerServices;
     using VALMEDOR.Core;
     
     

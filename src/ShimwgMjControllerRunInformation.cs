@@ -1,6 +1,5 @@
 namespace VALMEDOR.Core.Fakes
 {
-    using System;
     using System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;

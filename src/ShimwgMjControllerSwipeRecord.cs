@@ -1,6 +1,4 @@
-using System;
 using System.Diagnostics;
-using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 
 namespace VALMEDOR.Core.Fakes

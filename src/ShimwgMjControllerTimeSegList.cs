@@ -4,7 +4,6 @@ namespace VALMEDOR.Core.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
 
     /// <summary>Shim type for VALMEDOR.Core.wgMjControllerTimeSegList</summary>
     [ShimClass(typeof(global::VALMEDOR.Core.wgMjControllerTimeSegList))]

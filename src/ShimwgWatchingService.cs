@@ -1,12 +1,5 @@
-using System;
 using Microsoft.QualityTools.Testing.Fakes;
-using System.Collections.Generic;
-using System.Runtime.Serialization.Json;
 using System.Diagnostics;
-using System.Data.Common;
-using System.Reflection;
-using System.Runtime.Versioning;
-using System.Linq.Expressions;
 
 namespace VALMEDOR.Core.Fakes {
     /// <summary>

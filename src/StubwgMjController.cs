@@ -1,9 +1,4 @@
-using System;
-using System.Runtime.Serialization.Json;
 using System.Diagnostics;
-using System.Data.Common;
-using System.Runtime.Versioning;
-using System.Linq.Expressions;
 
 namespace VALMEDOR.Core.Fakes {
     /// <summary>Stub type of VALMEDOR.Core.wgMjController </summary>

@@ -1,7 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using System;
 using System.Diagnostics;
-using VALMEDOR.Core;
 
 namespace VALMEDOR.Core.Fakes
 {

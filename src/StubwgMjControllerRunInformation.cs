@@ -1,6 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using System.Diagnostics;
-using VALMEDOR.Core;
 
 namespace VALMEDOR.Core.Fakes
 {
