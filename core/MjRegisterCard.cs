@@ -100,7 +100,7 @@ namespace VALMEDOR.Core
         /// </summary>
         public int Update(byte[] data, uint start)
         {
-            if (data == null || (long)start + byteLen > data.Length)
+            if (data == null || start + byteLen > data.Length)
             {
                 return 0;
             }

@@ -54,7 +54,7 @@ namespace VALMEDOR.Core
                 {
                     return Report(ResultFailed, doorName + ": download failed, the controller does not answer", 0, 0);
                 }
-                int total = (int)Math.Min(info.registerCardNum, (uint)CardsCapacity);
+                int total = (int)Math.Min(info.registerCardNum, CardsCapacity);
                 if (table == null)
                 {
                     table = new DataTable("Privilege");

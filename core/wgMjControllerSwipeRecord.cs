@@ -127,7 +127,7 @@ namespace VALMEDOR.Core
         /// </summary>
         public void Update(byte[] rec, uint startIndex, uint ControllerSN, uint loc)
         {
-            if (rec == null || (long)startIndex + SwipeSize > rec.Length)
+            if (rec == null || startIndex + SwipeSize > rec.Length)
             {
                 throw new ArgumentException("A swipe record needs " + SwipeSize + " bytes.", nameof(rec));
             }

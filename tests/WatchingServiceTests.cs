@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using Microsoft.QualityTools.Testing.Fakes;
 using VALMEDOR.ControllerStandIn;
 using VALMEDOR.Core;

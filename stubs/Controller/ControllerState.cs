@@ -38,7 +38,6 @@ namespace VALMEDOR.ControllerStandIn
         private TimeSpan clockOffset;
         private uint registerCardNum;
         private uint swipeEndIndex;
-        private int taskListReloads;
 
         internal ControllerState(uint serialNumber, int port)
         {
@@ -223,7 +222,6 @@ namespace VALMEDOR.ControllerStandIn
                     fram[BitConverter.ToUInt32(payload, 0)] = BitConverter.ToUInt32(payload, 4);
                     return true;
                 case RenewControlTaskList:
-                    taskListReloads++;
                     return true;
                 case NetIPConfigure:
                     return ApplyNetwork(Encoding.UTF8.GetString(payload).Split('\n'));

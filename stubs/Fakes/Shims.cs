@@ -108,7 +108,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 MethodInfo interfaceMethod = map.InterfaceMethods[i];
-                ShimDetours.Set(map.TargetMethods[i], shim.Instance, (Detour)((receiver, args) => interfaceMethod.Invoke(target, args)));
+                ShimDetours.Set(map.TargetMethods[i], shim.Instance, (receiver, args) => interfaceMethod.Invoke(target, args));
             }
         }
     }
