@@ -35,11 +35,10 @@ namespace VALMEDOR.Core.Fakes {
                 // MjRegisterCard. The runtime always passes the receiver when it dispatches, and
                 // the shim is registered against base.Instance. So the test's delegate never sees
                 // the card, and it fires only for the bound object.
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, ulong>(value);
                 // This uses the non-public registration call because get_AllowFloors_internal is
                 // not public. Using the public variant with the same name and signature would not
                 // match the member.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_AllowFloors_internal", typeof(ulong), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, ulong>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_AllowFloors_internal", typeof(ulong), new System.Type[0]);
             }
         }
         
@@ -50,10 +49,9 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong> AllowFloors_internalSetUInt64 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AllowFloors_internal", 36)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, ulong>(value);
                 // The setter is identified by its void return and one ulong parameter. The name
                 // plus these types must match the real accessor exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_AllowFloors_internal", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, ulong>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_AllowFloors_internal", typeof(void), new System.Type[] {
                             typeof(ulong)});
             }
         }
@@ -91,8 +89,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> CardIDGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CardID", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_CardID", typeof(uint), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_CardID", typeof(uint), new System.Type[0]);
             }
         }
         
@@ -103,8 +100,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint> CardIDSetUInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CardID", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_CardID", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_CardID", typeof(void), new System.Type[] {
                             typeof(uint)});
             }
         }
@@ -143,10 +139,9 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte, byte> ControlSegIndexGetByte {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ControlSegIndexGet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value);
                 // The single byte in the type array selects this getter. It is told apart from
                 // ControlSegIndexSet by name and by its byte return type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ControlSegIndexGet", typeof(byte), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ControlSegIndexGet", typeof(byte), new System.Type[] {
                             typeof(byte)});
             }
         }
@@ -158,8 +153,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte, byte> ControlSegIndexSetByteByte {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ControlSegIndexSet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ControlSegIndexSet", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ControlSegIndexSet", typeof(void), new System.Type[] {
                             typeof(byte),
                             typeof(byte)});
             }
@@ -172,8 +166,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte, bool> FirstCardGetByte {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FirstCardGet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "FirstCardGet", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, bool>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "FirstCardGet", typeof(bool), new System.Type[] {
                             typeof(byte)});
             }
         }
@@ -185,8 +178,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte, bool> FirstCardSetByteBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FirstCardSet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "FirstCardSet", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, bool>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "FirstCardSet", typeof(void), new System.Type[] {
                             typeof(byte),
                             typeof(bool)});
             }
@@ -199,8 +191,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsDeletedGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsDeleted", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_IsDeleted", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, bool>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_IsDeleted", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -211,8 +202,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsDeletedSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsDeleted", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_IsDeleted", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, bool>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_IsDeleted", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -223,8 +213,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte, byte> MoreCardGroupIndexGetByte {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreCardGroupIndexGet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "MoreCardGroupIndexGet", typeof(byte), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "MoreCardGroupIndexGet", typeof(byte), new System.Type[] {
                             typeof(byte)});
             }
         }
@@ -236,8 +225,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte, byte> MoreCardGroupIndexSetByteByte {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MoreCardGroupIndexSet", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "MoreCardGroupIndexSet", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte, byte>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "MoreCardGroupIndexSet", typeof(void), new System.Type[] {
                             typeof(byte),
                             typeof(byte)});
             }
@@ -249,8 +237,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> PasswordGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Password", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_Password", typeof(uint), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_Password", typeof(uint), new System.Type[0]);
             }
         }
         
@@ -261,8 +248,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint> PasswordSetUInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Password", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_Password", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, uint>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_Password", typeof(void), new System.Type[] {
                             typeof(uint)});
             }
         }
@@ -274,8 +260,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> ToBytes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToBytes", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte[]>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ToBytes", typeof(byte[]), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte[]>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "ToBytes", typeof(byte[]), new System.Type[0]);
             }
         }
         
@@ -286,10 +271,9 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], uint, int> UpdateByteArrayUInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte[], uint, int>(value);
                 // The name "Update" alone is ambiguous. This type array, byte[] then uint, is what
                 // selects the overload, and the order must match the real parameter order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "Update", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, byte[], uint, int>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "Update", typeof(int), new System.Type[] {
                             typeof(byte[]),
                             typeof(uint)});
             }
@@ -302,10 +286,9 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int> UpdateString {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Update", 20)]
             set {
-                global::System.Delegate d = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, string, int>(value);
                 // A single string parameter tells this registration apart from the two-parameter
                 // Update overload above.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "Update", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, string, int>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "Update", typeof(int), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -317,8 +300,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime> ymdEndGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ymdEnd", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_ymdEnd", typeof(System.DateTime), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_ymdEnd", typeof(System.DateTime), new System.Type[0]);
             }
         }
         
@@ -328,8 +310,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime> ymdEndSetDateTime {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ymdEnd", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_ymdEnd", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_ymdEnd", typeof(void), new System.Type[] {
                             typeof(System.DateTime)});
             }
         }
@@ -340,8 +321,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime> ymdStartGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ymdStart", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_ymdStart", typeof(System.DateTime), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "get_ymdStart", typeof(System.DateTime), new System.Type[0]);
             }
         }
         
@@ -351,8 +331,7 @@ namespace VALMEDOR.Core.Fakes {
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime> ymdStartSetDateTime {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ymdStart", 20)]
             set {
-                System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_ymdStart", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VALMEDOR.Core.MjRegisterCard, System.DateTime>(value), typeof(global::VALMEDOR.Core.MjRegisterCard), base.Instance, "set_ymdStart", typeof(void), new System.Type[] {
                             typeof(System.DateTime)});
             }
         }
